@@ -38,4 +38,25 @@ internal sealed partial class ResourceRegistry {
     }
 
     #endregion
+    #region Nested Types
+
+    internal sealed class RegistryEntry {
+    }
+
+    internal sealed class ConfigSource {
+    }
+
+    internal sealed class ValueCodec {
+    }
+
+    internal sealed class OutputChannel {
+    }
+
+    internal sealed class TimerState {
+    }
+
+    internal sealed class LockToken {
+    }
+
+    #endregion
 }
