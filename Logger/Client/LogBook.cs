@@ -25,9 +25,7 @@ namespace Logger.Client
         public static void Add(string logText)
         {
             // Unlike the *Format methods, no ": " separator is inserted after the timestamp.
-            var time = DateTime.Now;
-            time = time.ToUniversalTime();
-            Enqueue(time.ToString() + logText);
+            Enqueue(DateTime.Now.ToUniversalTime().ToString() + logText);
             CheckLogLength();
         }
 
@@ -49,9 +47,7 @@ namespace Logger.Client
             // entry instead of failing the caller.
             try
             {
-                var time = DateTime.Now;
-                time = time.ToUniversalTime();
-                Enqueue(time.ToString() + ": " + string.Format(format, args));
+                Enqueue(DateTime.Now.ToUniversalTime().ToString() + ": " + string.Format(format, args));
                 CheckLogLength();
             }
             catch
@@ -63,9 +59,7 @@ namespace Logger.Client
         {
             try
             {
-                var time = DateTime.Now;
-                time = time.ToUniversalTime();
-                Enqueue(time.ToString() + ": Error: " + string.Format(format, args));
+                Enqueue(DateTime.Now.ToUniversalTime().ToString() + ": Error: " + string.Format(format, args));
                 CheckLogLength();
             }
             catch (Exception)
@@ -77,9 +71,7 @@ namespace Logger.Client
         {
             try
             {
-                var time = DateTime.Now;
-                time = time.ToUniversalTime();
-                Enqueue(time.ToString() + ": Warn: " + string.Format(format, args));
+                Enqueue(DateTime.Now.ToUniversalTime().ToString() + ": Warn: " + string.Format(format, args));
                 CheckLogLength();
             }
             catch (Exception)
