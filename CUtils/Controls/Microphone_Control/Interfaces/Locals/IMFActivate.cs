@@ -6,13 +6,13 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 {
 	/// <summary>
 	/// Slot order, not member name, binds each method to the native table. Entries here must keep
-	/// exactly the order of INativeCatalog below, followed by the three added members. Moving or
+	/// exactly the order of IMFAttributes below, followed by the three added members. Moving or
 	/// removing one shifts every later call onto a different native method.
 	/// </summary>
 	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("7FEE9E9A-4A89-47a6-899C-B6A53A70FB67")]
-	internal interface INativeCatalogEx : INativeCatalog
+	internal interface IMFActivate : IMFAttributes
 	{
 		/// <summary>
 		/// COM interop does not inherit base slots from the C# base interface, so every base member
@@ -25,7 +25,7 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 		[PreserveSig]
 		void Query([In][MarshalAs(UnmanagedType.LPStruct)] Guid key, nint value, [MarshalAs(UnmanagedType.Bool)] out bool result);
 		[PreserveSig]
-		void Query([MarshalAs(UnmanagedType.Interface)] INativeCatalog other, int matchType, [MarshalAs(UnmanagedType.Bool)] out bool result);
+		void Query([MarshalAs(UnmanagedType.Interface)] IMFAttributes other, int matchType, [MarshalAs(UnmanagedType.Bool)] out bool result);
 		[PreserveSig]
 		void Access([In][MarshalAs(UnmanagedType.LPStruct)] Guid key, out int value);
 		[PreserveSig]
@@ -77,7 +77,7 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 		[PreserveSig]
 		void Query(int index, out Guid key, [In][Out] nint value);
 		[PreserveSig]
-		void Query([In][MarshalAs(UnmanagedType.Interface)] INativeCatalog destination);
+		void Query([In][MarshalAs(UnmanagedType.Interface)] IMFAttributes destination);
 		[PreserveSig]
 		void Attach([In][MarshalAs(UnmanagedType.LPStruct)] Guid iid, [MarshalAs(UnmanagedType.Interface)] out object value);
 		[PreserveSig]

@@ -12,7 +12,7 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 	[ComImport]
 	[Guid("2CD2D921-C447-44A7-A13C-4ADABFC247E3")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	internal interface INativeCatalog
+	internal interface IMFAttributes
 	{
 		/// <summary>
 		/// Return values are declared void under PreserveSig, so no HRESULT reaches the caller and
@@ -29,7 +29,7 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 		/// are compared.
 		/// </summary>
 		[PreserveSig]
-		void Query([MarshalAs(UnmanagedType.Interface)] INativeCatalog other, int matchType, [MarshalAs(UnmanagedType.Bool)] out bool result);
+		void Query([MarshalAs(UnmanagedType.Interface)] IMFAttributes other, int matchType, [MarshalAs(UnmanagedType.Bool)] out bool result);
 		[PreserveSig]
 		void Access([In][MarshalAs(UnmanagedType.LPStruct)] Guid key, out int value);
 		[PreserveSig]
@@ -93,6 +93,6 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 		[PreserveSig]
 		void Query(int index, out Guid key, [In][Out] nint value);
 		[PreserveSig]
-		void Query([In][MarshalAs(UnmanagedType.Interface)] INativeCatalog destination);
+		void Query([In][MarshalAs(UnmanagedType.Interface)] IMFAttributes destination);
 	}
 }

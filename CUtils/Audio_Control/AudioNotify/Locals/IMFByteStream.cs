@@ -9,7 +9,7 @@ namespace CUtils.Audio_Control.AudioNotify.Locals
 	[Guid("ad4c1b00-4bf7-422f-9175-756693d9130d")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
-	internal interface INativeStream
+	internal interface IMFByteStream
 	{
 		[PreserveSig]
 		void Read(ref int value);
