@@ -3,8 +3,7 @@ using System.Runtime.InteropServices;
 namespace CUtils.Audio_Control.AudioNotify.Locals
 {
 	/// <summary>
-	/// Slot order defines the binding, so these members must stay in this sequence even though
-	/// names repeat.
+	/// Slot order defines the binding, so these members must stay in this sequence.
 	/// </summary>
 	[Guid("ad4c1b00-4bf7-422f-9175-756693d9130d")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
@@ -12,20 +11,20 @@ namespace CUtils.Audio_Control.AudioNotify.Locals
 	internal interface IMFByteStream
 	{
 		[PreserveSig]
-		void Read(ref int value);
+		void GetCapabilities(ref int capabilities);
 
 		[PreserveSig]
-		void Read(ref long value);
+		void GetLength(ref long length);
 		[PreserveSig]
-		void Read(long value);
+		void SetLength(long length);
 
 		[PreserveSig]
-		void Write(ref long value);
+		void GetCurrentPosition(ref long position);
 		[PreserveSig]
-		void Write(long value);
+		void SetCurrentPosition(long position);
 
 		[PreserveSig]
-		void Read([MarshalAs(UnmanagedType.Bool)] ref bool value);
+		void IsEndOfStream([MarshalAs(UnmanagedType.Bool)] ref bool endOfStream);
 		[PreserveSig]
 		void Read(nint buffer, int size, ref int count);
 		/// <summary>
@@ -33,21 +32,21 @@ namespace CUtils.Audio_Control.AudioNotify.Locals
 		/// just until this call returns.
 		/// </summary>
 		[PreserveSig]
-		void Read(nint buffer, int size, nint callback, nint state);
+		void BeginRead(nint buffer, int size, nint callback, nint state);
 		[PreserveSig]
-		void Read(nint result, ref int count);
+		void EndRead(nint result, ref int count);
 		[PreserveSig]
 		void Write(nint buffer, int size, ref int count);
 		[PreserveSig]
-		void Write(nint buffer, int size, nint callback, nint state);
+		void BeginWrite(nint buffer, int size, nint callback, nint state);
 		[PreserveSig]
-		void Write(nint result, ref int count);
+		void EndWrite(nint result, ref int count);
 		[PreserveSig]
-		void Read(int origin, long offset, int flags, ref long position);
+		void Seek(int origin, long offset, int flags, ref long position);
 
 		[PreserveSig]
-		void Read();
+		void Flush();
 		[PreserveSig]
-		void Write();
+		void Close();
 	}
 }

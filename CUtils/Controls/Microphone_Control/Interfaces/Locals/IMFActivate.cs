@@ -79,10 +79,10 @@ namespace CUtils.Controls.Microphone_Control.Interfaces.Locals
 		[PreserveSig]
 		void Query([In][MarshalAs(UnmanagedType.Interface)] IMFAttributes destination);
 		[PreserveSig]
-		void Attach([In][MarshalAs(UnmanagedType.LPStruct)] Guid iid, [MarshalAs(UnmanagedType.Interface)] out object value);
+		void ActivateObject([In][MarshalAs(UnmanagedType.LPStruct)] Guid iid, [MarshalAs(UnmanagedType.Interface)] out object value);
 		[PreserveSig]
-		void Attach();
+		void ShutdownObject();
 		[PreserveSig]
-		void Detach();
+		void DetachObject();
 	}
 }
